@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// Both callbacks are empty, so this component has no runtime effect.
+/// </summary>
+public class ExitGame : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}
