@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Enemy : Actor
+public partial class Enemy : Actor
 {
     public Enemy()
     {

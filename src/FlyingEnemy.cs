@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class FlyingEnemy : Actor
+public partial class FlyingEnemy : Actor
 {
     public FlyingEnemy()
     {
