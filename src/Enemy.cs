@@ -23,9 +23,7 @@ public partial class Enemy : Actor
 		if (collision.gameObject.layer == 12)
         {
             Speed *= -1;
-            // flipX is only ever set to true, so after the first turn the sprite no longer follows
-            // the direction of travel.
-            SR.flipX = true;
+            SR.flipX = !SR.flipX;
         }
 	}
 	/// <summary>

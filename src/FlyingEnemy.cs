@@ -23,7 +23,7 @@ public partial class FlyingEnemy : Actor
 		if (collision.gameObject.layer == 12)
 		{
 			Speed *= -1;
-			SR.flipX = true;
+			SR.flipX = !SR.flipX;
 		}
 	}
 	void OnTriggerEnter2D(Collider2D collision)
