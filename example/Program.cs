@@ -130,8 +130,6 @@ public static class Host
             }
             LoadPending();
         }
-        Input.held.Clear();
-        Input.down.Clear();
     }
 
     private static void Click(string name)
@@ -249,8 +247,8 @@ public static class Host
         Add("LeftWall", 12, -10, 0);
         Add("RightWall", 12, 10, 0);
         Add("Layer11", 11, 3, -1);
-        Switch button = Add("Switch", 0, 6, 0).AddComponent<Switch>();
-        button.breakableWall = new[] { Add("BreakableWall1", 0, 8, 0), Add("BreakableWall2", 0, 8, 1) };
+        Switch lever = Add("Switch", 0, 6, 0).AddComponent<Switch>();
+        lever.breakableWall = new[] { Add("BreakableWall1", 0, 8, 0), Add("BreakableWall2", 0, 8, 1) };
         Add("Portal", 0, 9, 0).AddComponent<Portal>().Level1 = RedoScene;
     }
 
