@@ -91,9 +91,9 @@ public partial class Player : Actor
         Vector3 one = transform.position;
         Vector3 two = collision.transform.position;
 
-        // Any contact whose dot product of world positions is at least -1 counts as ground, so
-        // walls can reset the jump as well as floors.
-        if (Vector3.Dot(one, two) >= -1f)
+        // Only a contact below the player counts as ground, so touching a ceiling in the air does
+        // not reset the jump.
+        if (one.y > two.y)
             isGrounded = true;
 
 

@@ -206,6 +206,7 @@ public partial class RedoConfessionText : MonoBehaviour
             BackGround1.SetActive(false);
             DemonMitsuBody.SetActive(false);
             DemonMitsuEyes.SetActive(false);
+            DemonMitsuSmile.SetActive(false);
         }
         // The "no" path reuses step numbers 16 to 27 from the "yes" path. The No flag decides
         // which block runs, so both sets of steps must keep their No condition.
@@ -294,6 +295,7 @@ public partial class RedoConfessionText : MonoBehaviour
             Text.text = "They walked to school together.";
             Name.text = "";
             BackGround3.SetActive(false);
+            AmayaHappyFace.SetActive(false);
             AmayaFace.SetActive(true);
         }
         if(Count == 31 && No == true)
@@ -510,6 +512,8 @@ public partial class RedoConfessionText : MonoBehaviour
             Name.text = "";
             MitsuBody.SetActive(false);
             MitsuDemonSmile.SetActive(false);
+            CorpseAngryEye.SetActive(false);
+            CorpseAngryMouth.SetActive(false);
             CorpseEye.SetActive(true);
             CorpseMouth.SetActive(true);
         }

@@ -148,6 +148,10 @@ public class GameTests
         Run("key Space 2");
         Assert.Equal(0f, Get<Rigidbody2D>("Player").velocity.y);
 
+        // A block above the player is a ceiling, not ground.
+        Run("hit Player DiagonalBlock", "key Space 2");
+        Assert.Equal(0f, Get<Rigidbody2D>("Player").velocity.y);
+
         Run("hit Player Ground", "key Space 2");
         Assert.Equal(8f, Get<Rigidbody2D>("Player").velocity.y);
     }
@@ -274,7 +278,7 @@ public class GameTests
         Assert.False(Active("GameOverScreen"));
         Run("click NextButton");
         Assert.True(Active("GameOverScreen") && Active("RestartButton"));
-        Assert.False(Active("VictoryScreen"));
+        Assert.False(Active("VictoryScreen") || Active("DemonMitsuSmile"));
 
         Run("click RestartButton", "click NextButton");
         Assert.Equal(Host.RedoScene, Scene());
@@ -289,11 +293,14 @@ public class GameTests
         Click("NextButton", 14);
         Run("click Choice2", "click NextButton");
         Assert.Equal("I get it sorry that I bother you.", Text("Text"));
-        Click("NextButton", 58);
+        Click("NextButton", 16);
+        Assert.Equal("Later.", Text("Text"));
+        Assert.False(Active("AmayaHappyFace"));
+        Click("NextButton", 42);
         Assert.False(Active("VictoryScreen"));
         Run("click NextButton");
         Assert.True(Active("VictoryScreen") && Active("MainMenuButton"));
-        Assert.False(Active("GameOverScreen"));
+        Assert.False(Active("GameOverScreen") || Active("CorpseAngryEye") || Active("CorpseAngryMouth"));
 
         Run("click MainMenuButton");
         Assert.Equal(Host.StartScene, Scene());
