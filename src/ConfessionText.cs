@@ -6,14 +6,6 @@ using UnityEngine.Events;
 public partial class ConfessionText : MonoBehaviour
 {
 	/// <summary>
-	/// Count is the index of the line currently shown; zero means nothing has been shown yet, so
-	/// the first click shows line 1.
-	/// </summary>
-	public ConfessionText()
-	{
-		Count = 0;
-	}
-	/// <summary>
 	/// Each click advances Count by one and applies only the block whose number matches, so blocks
 	/// can be reordered in the file but their numbers fix the story order. A number with no block,
 	/// or past the last one, changes nothing on screen.

@@ -6,10 +6,6 @@ using UnityEngine;
 /// </summary>
 public class DiagonalBlock : Actor
 {
-    public DiagonalBlock()
-    {
-    }
-
     // Start is called before the first frame update
     void Start()
     {

@@ -2,10 +2,6 @@ using UnityEngine;
 
 public partial class Enemy : Actor
 {
-    public Enemy()
-    {
-    }
-
     // Start is called before the first frame update
     void Start()
     {

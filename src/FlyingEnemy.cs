@@ -2,10 +2,6 @@ using UnityEngine;
 
 public partial class FlyingEnemy : Actor
 {
-    public FlyingEnemy()
-    {
-    }
-
     // Start is called before the first frame update
     void Start()
     {

@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class HorizontalBlock : Actor
 {
-    public HorizontalBlock()
-    {
-    }
-
     // Start is called before the first frame update
     void Start()
     {

@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class Movingblock : Actor
 {
-    public Movingblock()
-    {
-    }
-
     // Start is called before the first frame update
     void Start()
     {

@@ -3,14 +3,6 @@ using UnityEngine.SceneManagement;
 
 public partial class Player : Actor
 {
-    public Player()
-    {
-        // Initial values for this instance; JumpForce becomes the vertical speed applied on a
-        // jump.
-        JumpForce = 8;
-        isGrounded = true;
-    }
-
     // Start is called before the first frame update
     void Start()
     {

@@ -5,18 +5,6 @@ using UnityEngine.SceneManagement;
 public partial class RedoConfessionText : MonoBehaviour
 {
     /// <summary>
-    /// Count starts at 0, so the first Talking call shows step 1. No starts as true, which puts the
-    /// "no" branch in force until a choice is made.
-    /// </summary>
-    public RedoConfessionText()
-    {
-
-        Count = 0;
-        No = true;
-
-    }
-
-    /// <summary>
     /// Talking advances the script one step per call. Each step sets the dialogue and name text and
     /// toggles the character art for that step. Steps run 1 to 14, then 16 to 27 when No is false
     /// and 16 to 75 when No is true. A Count with no matching branch, such as 15 or anything past

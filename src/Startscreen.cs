@@ -3,11 +3,6 @@ using UnityEngine.SceneManagement;
 
 public partial class Startscreen : MonoBehaviour
 {
-
-    public Startscreen ()
-    {
-    }
-
     /// <summary>
     /// Begin loads the scene named by Level1.
     /// </summary>

@@ -2,9 +2,6 @@ using UnityEngine;
 
 public partial class Switch : MonoBehaviour
 {
-    public Switch ()
-    {}
-
     /// <summary>
     /// This only reacts to colliders on layer 9. A collider on any other layer leaves the walls
     /// untouched.
