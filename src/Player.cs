@@ -80,12 +80,12 @@ public partial class Player : Actor
 
 	void OnCollisionEnter2D(Collision2D collision)
 	{
-        Vector3 one = transform.position;
-        Vector3 two = collision.transform.position;
+        Vector3 playerPosition = transform.position;
+        Vector3 otherPosition = collision.transform.position;
 
         // Only a contact below the player counts as ground, so touching a ceiling in the air does
         // not reset the jump.
-        if (one.y > two.y)
+        if (playerPosition.y > otherPosition.y)
             isGrounded = true;
 
 
